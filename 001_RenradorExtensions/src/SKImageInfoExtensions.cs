@@ -6,8 +6,7 @@ namespace Renrador.Extensions
     {
         public static SKPoint GetCenter(this SKImageInfo imageInfo)
         {
-            // Integer division truncates before the float conversion, so width 5 gives 2, not 2.5.
-            return new SKPoint(imageInfo.Width / 2, imageInfo.Height / 2);
+            return new SKPoint(imageInfo.Width / 2f, imageInfo.Height / 2f);
         }
     }
 }
