@@ -1,5 +1,5 @@
-#:project 001_RenradorExtensions
-#:project 002_RenradorWasmExtensions
+#:project Renrador.Extensions
+#:project Renrador.Wasm.Extensions
 using Renrador.Extensions;
 using Renrador.Wasm.Extensions;
 using SkiaSharp;

@@ -1,6 +1,6 @@
 #:package xunit.v3@3.2.2
-#:project ../001_RenradorExtensions
-#:project ../002_RenradorWasmExtensions
+#:project ../Renrador.Extensions
+#:project ../Renrador.Wasm.Extensions
 using Renrador.Extensions;
 using Renrador.Wasm.Extensions;
 using SkiaSharp;
